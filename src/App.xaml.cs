@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace HDI_WPF_ListItemTemplate_cs
+{
+	public partial class App : Application
+	{
+	}
+}
